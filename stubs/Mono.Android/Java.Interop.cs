@@ -99,10 +99,6 @@ namespace Java.Interop {
 
 		public sealed class JniInstanceFields {
 
-			internal JniInstanceFields ()
-			{
-			}
-
 			public JniObjectReference GetObjectValue (string encodedMember, global::Java.Lang.Object self)
 			{
 				return new JniObjectReference (JavaVM.NewReference (Get<object> (FieldsOf (self), encodedMember)));
@@ -126,7 +122,7 @@ namespace Java.Interop {
 			// Allocates the Java object; its constructor runs in FinishCreateInstance.
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				return new JniObjectReference (JavaVM.NewReference (new JavaObject (type)));
+				return new JniObjectReference (JavaVM.NewReference (new JavaObject ()));
 			}
 
 			public unsafe void FinishCreateInstance (string constructorSignature, global::Java.Lang.Object self, JniArgumentValue* parameters)

@@ -24,13 +24,7 @@ namespace Java.Interop {
 
 	internal sealed class JavaObject {
 
-		internal readonly JavaClass Class;
 		internal readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
-
-		internal JavaObject (JavaClass type)
-		{
-			Class = type;
-		}
 	}
 
 	internal static class JavaVM {
