@@ -80,7 +80,7 @@ namespace ME.Pushy.Sdk.Model.Api {
 		}
 
 		[Android.Runtime.RegisterAttribute (".ctor", "(Lme/pushy/sdk/model/PushyDeviceCredentials;)V", "")]
-		public unsafe PushyPushDeliveryRequest (PushyDeviceCredentials p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PushyPushDeliveryRequest (PushyDeviceCredentials credentials) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Lme/pushy/sdk/model/PushyDeviceCredentials;)V";
 
@@ -91,15 +91,15 @@ namespace ME.Pushy.Sdk.Model.Api {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Null credentials are passed to Java as a null reference.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [0] = new JniArgumentValue ((credentials == null) ? IntPtr.Zero : credentials.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			// The handle must be set before FinishCreateInstance, which calls the constructor on
 			// this peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-			// Keeps p0 reachable so its handle stays valid until the Java constructor has
+			// Keeps credentials reachable so its handle stays valid until the Java constructor has
 			// returned.
-			GC.KeepAlive (p0);
+			GC.KeepAlive (credentials);
 		}
 	}
 
